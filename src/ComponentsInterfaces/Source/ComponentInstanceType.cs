@@ -1,0 +1,11 @@
+namespace TrackIt.Framework.Component
+{
+	
+	public enum ComponentInstanceType
+	{
+		Local, 
+		Remote, 
+		Web, 
+		Default,
+	}
+}

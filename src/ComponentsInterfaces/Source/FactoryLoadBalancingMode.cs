@@ -1,0 +1,10 @@
+namespace TrackIt.Framework.Component
+{
+	
+	public enum FactoryLoadBalancingMode
+	{
+		Singleton,
+		AlwaysCreate,
+		Default,
+	}
+}

@@ -1,0 +1,9 @@
+namespace TrackIt.Framework.Component
+{
+
+
+	public interface IComponent : IFrameworkComponent, System.IDisposable
+	{
+		InstanceInformation GetInstanceInformation();
+	}
+}

@@ -1,0 +1,10 @@
+namespace TrackIt.Framework.Component
+{
+
+
+
+  public interface IInstanceCreationStrategy
+  {
+    IFrameworkComponent GetInstance(string implClass);
+  }
+}

@@ -1,0 +1,8 @@
+namespace TrackIt.Framework.Component
+{
+  public interface IWindowsServicesManageable
+  {
+    void Start();
+    void Stop();
+  }
+}
