@@ -2,7 +2,6 @@ namespace TrackIt.Framework.Component
 {
 	using System;
 	using System.Diagnostics;
-	using TrackIt.Framework.ErrorHandling;
 	
 	[DebuggerNonUserCode]
 	public class AlwaysCreateInstanceCreationStrategy : IInstanceCreationStrategy

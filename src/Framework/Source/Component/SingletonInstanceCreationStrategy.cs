@@ -1,7 +1,6 @@
 namespace TrackIt.Framework.Component
 {
 	using System.Diagnostics;
-	using TrackIt.Framework.ErrorHandling;
 	
 	
 	[DebuggerNonUserCode]
