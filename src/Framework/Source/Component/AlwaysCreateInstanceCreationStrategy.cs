@@ -19,12 +19,8 @@ namespace TrackIt.Framework.Component
 		
 		public virtual IFrameworkComponent GetInstance(string implClass)
 		{
-			IFrameworkComponent component = null;
-			
 			Type type = Type.GetType(implClass);
-			component = (IFrameworkComponent) Activator.CreateInstance(type);
-			
-			return component;
+			return (IFrameworkComponent) Activator.CreateInstance(type);
 		}
 		#endregion
 		
