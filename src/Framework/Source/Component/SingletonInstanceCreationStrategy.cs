@@ -6,7 +6,7 @@ namespace TrackIt.Framework.Component
 	[DebuggerNonUserCode]
 	public class SingletonInstanceCreationStrategy : AlwaysCreateInstanceCreationStrategy
 	{
-		private IFrameworkComponent Component = null;
+		private IFrameworkComponent _component = null;
 		#region Constructors
 		
 		public SingletonInstanceCreationStrategy()
@@ -19,12 +19,12 @@ namespace TrackIt.Framework.Component
 		
 		public override IFrameworkComponent GetInstance(string implClass)
 		{						
-			if (this.Component == null)
+			if (_component == null)
 			{
-				this.Component = base.GetInstance(implClass);
+				_component = base.GetInstance(implClass);
 			}
 			
-			return this.Component;
+			return _component;
 		}	
 		
 		#endregion
