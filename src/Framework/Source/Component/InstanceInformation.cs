@@ -69,7 +69,7 @@ namespace TrackIt.Framework.Component
 		                           string port, string registeredName, string implClassName,
 		                           string instanceType, string implAssemblyVersion)
 		{
-		    string[] temp;
+		    string[] classAndAssembly;
 		    _id = id;
 		    _name = name;
 		    _type = type;
@@ -86,9 +86,9 @@ namespace TrackIt.Framework.Component
 		    
 		    if(implClassName != null && implClassName.IndexOf(ImplementationClassNameSeparator) > 5)
 		    {
-		        temp = implClassName.Split(ImplementationClassNameSplitSeparator, 2);
-                _implementationClassType = temp[0].Trim();
-		        _implementationAssemblyName = temp[1].Trim();
+		        classAndAssembly = implClassName.Split(ImplementationClassNameSplitSeparator, 2);
+                _implementationClassType = classAndAssembly[0].Trim();
+		        _implementationAssemblyName = classAndAssembly[1].Trim();
 		    }
 		}
 		
